@@ -1,0 +1,14 @@
+using System.Reflection.Emit;
+
+namespace Solvemex.Campus.Common.Events.Drive
+{
+	/// <summary>
+	/// Carries no data; receiving this type alone signals the shrink request.
+	/// </summary>
+	public class DrivelDBShrinkEvent
+	{
+		public DrivelDBShrinkEvent()
+		{
+		}
+	}
+}
