@@ -11,6 +11,8 @@ public enum eDataType
     BIT = 3,
     DECIMAL = 4,
     FLOAT = 5,
+    TINYINT = 6,
+    SMALLINT = 7,
     VARCHAR = 21,
     NVARCHAR = 22,
     DATETIME = 31,

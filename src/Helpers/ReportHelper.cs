@@ -31,7 +31,7 @@ namespace Solvemex.Campus.Common.Helpers
             NewReportHelper.SortOrder = objGridHelper.SortOrder ?? 0;
             // The stored numbers are cast straight to the enums, so the saved values must match
             // the enum values.
-            NewReportHelper.SortType = objGridHelper.eSortDirection == null ? eSortDirection.Ascending : (eSortDirection)objGridHelper.eSortDirection;
+            NewReportHelper.SortType = objGridHelper.eSortDirection == null ? eSortDirection.Asc : (eSortDirection)objGridHelper.eSortDirection;
             NewReportHelper.Align = objGridHelper.eAlignment == null ? eHorizontalAlign.Center : (eHorizontalAlign)objGridHelper.eAlignment;
             NewReportHelper.HeaderAlign = objGridHelper.eHeaderAlignment == null ? eHorizontalAlign.Left : (eHorizontalAlign)objGridHelper.eHeaderAlignment;
             NewReportHelper.Width = objGridHelper.ColumnWidth ?? 0;
@@ -47,7 +47,7 @@ namespace Solvemex.Campus.Common.Helpers
             NewReportHelper.SummaryType = objGridHelper.eSummary == null ? eSummaryOperation.None : (eSummaryOperation)objGridHelper.eSummary;
             NewReportHelper.IsShowInFooter = (objGridHelper.eGroupSummary == null || objGridHelper.eGroupSummary != 1) ? false : true;
             NewReportHelper.IsShowFooterTitle = (objGridHelper.eSummaryTitle == null || objGridHelper.eSummaryTitle != 1) ? false : true;
-            NewReportHelper.FieldType = objGridHelper.eFieldType == null ? eFieldType.Table : (eFieldType)objGridHelper.eFieldType;
+            NewReportHelper.FieldType = objGridHelper.eFieldType == null ? eFieldType.RegularField : (eFieldType)objGridHelper.eFieldType;
             NewReportHelper.DataFormat = objGridHelper.DataFormat;
             NewReportHelper.DataType = objGridHelper.DataType;
             NewReportHelper.EFileModule = objGridHelper.eFileModule;

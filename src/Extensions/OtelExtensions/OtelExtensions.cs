@@ -36,9 +36,8 @@ public static class OtelExtensions
                     })
                     .AddSqlClientInstrumentation(options =>
                     {
-                        // Sends the SQL text of text commands as a span attribute, so query
-                        // contents leave the process with each trace.
-                        options.SetDbStatementForText = true;
+                        // The instrumentation records the SQL text of text commands itself, so
+                        // query contents leave the process with each trace.
                         options.RecordException = true;
                     })
                     .AddMassTransitInstrumentation(options =>
