@@ -58,6 +58,26 @@ public class JwtHelperTests
         Assert.Null(JwtHelper.GetRefreshPayload(JwtHelper.GenerateRefreshToken(1, 1, 1, "2024", DateTime.UtcNow, DateTime.UtcNow.AddDays(1), Key, "", "").normal, Key + "-other"));
     }
 
+    [Theory]
+    [InlineData("Asia/Kolkata")]
+    [InlineData("America/New_York")]
+    public void Lifetime_IsJudgedInUtcWhateverTheServersZone(string zone)
+    {
+        var previous = Environment.GetEnvironmentVariable("TZ");
+        Environment.SetEnvironmentVariable("TZ", zone);
+        TimeZoneInfo.ClearCachedData();
+        try
+        {
+            Assert.NotNull(JwtHelper.GetAccessPayload(AccessToken(7, [1]), Key));
+            Assert.Null(JwtHelper.GetAccessPayload(AccessToken(7, [1], expiresInMinutes: -1), Key));
+        }
+        finally
+        {
+            Environment.SetEnvironmentVariable("TZ", previous);
+            TimeZoneInfo.ClearCachedData();
+        }
+    }
+
     [Fact]
     public void GetJwtToken_StripsOnlyABearerPrefix()
     {

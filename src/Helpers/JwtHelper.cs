@@ -345,7 +345,7 @@ namespace Solvemex.Campus.Common.Helpers
                     ValidateAudience = false,
                     RequireExpirationTime = true,
                     ValidateLifetime = true,
-                    LifetimeValidator = (notBefore, expires, secToken, @params) => expires != null && expires > DateTime.Now
+                    LifetimeValidator = (notBefore, expires, secToken, @params) => expires != null && expires > DateTime.UtcNow
                 }, out var jwt);
                 return (principal: principal, jwtSecurityToken: jwt as JwtSecurityToken);
             }
