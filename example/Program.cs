@@ -20,12 +20,16 @@ builder.Services.ConfigureEnvironmentVariables(builder.Configuration);
 
 // The client-info enrichers read the current request through the HTTP context accessor.
 builder.Services.AddHttpContextAccessor();
-builder.Services.AddSerilog((services, logger) => logger
-    .AddLevelOverride()
-    .AddLoggingEnrich(new Dictionary<string, string> { ["Application"] = "example" })
-    .AddConsole()
-    .AddOtelLogs()
-    .AddSeqExtension(services.GetRequiredService<IOptions<SEQSetting>>().Value.serverUrl, services.GetRequiredService<IOptions<SEQSetting>>().Value.apiKey));
+builder.Services.AddSerilog((services, logger) =>
+{
+    var seq = services.GetRequiredService<IOptions<SEQSetting>>().Value;
+    logger
+        .AddLevelOverride()
+        .AddLoggingEnrich(new Dictionary<string, string> { ["Application"] = "example" })
+        .AddConsole()
+        .AddOtelLogs()
+        .AddSeqExtension(seq.serverUrl, seq.apiKey);
+});
 
 // Tracing is set up before the host is built, so the bound Otel section is read from a provider of its own.
 using (var settings = builder.Services.BuildServiceProvider())
