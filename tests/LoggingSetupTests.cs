@@ -1,3 +1,4 @@
+using System.Diagnostics;
 using System.Text;
 using Microsoft.AspNetCore.Builder;
 using Microsoft.AspNetCore.Hosting;
@@ -117,7 +118,13 @@ public class LoggingSetupTests
         {
             app.MapGet("/ping", () => "pong");
             await app.StartAsync();
+            // The test server hands the response over before the request's activity ends; wait for it so the
+            // exporter, which registered its listener first, has the span before the host shuts down.
+            var requestEnded = new TaskCompletionSource(TaskCreationOptions.RunContinuationsAsynchronously);
+            using var listener = new ActivityListener { ShouldListenTo = s => s.Name == "Microsoft.AspNetCore", ActivityStopped = _ => requestEnded.TrySetResult() };
+            ActivitySource.AddActivityListener(listener);
             Assert.Equal("pong", await app.GetTestClient().GetStringAsync("/ping"));
+            await requestEnded.Task.WaitAsync(TimeSpan.FromSeconds(10));
             await app.StopAsync();
         }
 
