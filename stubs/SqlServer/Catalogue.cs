@@ -2,7 +2,8 @@
 // unique constraints and indexes, changed and read by the statement shapes that the library's
 // DatabaseHelper sends (and CREATE TABLE, to set a schema up). Names match without brackets and
 // without regard to case, as under SQL Server's default collation. A statement on a missing table
-// or column, one that adds what exists, or one of another shape throws, as a server would refuse it.
+// or column, one that adds what exists, a numeric column defaulting to '', or one of another shape
+// throws, as a server would refuse it.
 using System.Data;
 using System.Data.Common;
 using System.Text.RegularExpressions;
@@ -192,6 +193,8 @@ public class Catalogue
     {
         if (table.Find(name) is not null)
             throw new StandInSqlException($"Column names in each table must be unique. Column name '{name}' in table '{table.Name}' is specified more than once.");
+        if (defaultValue == "''" && Regex.IsMatch(type, @"^(DECIMAL|NUMERIC)\b", RegexOptions.IgnoreCase))
+            throw new StandInSqlException("Error converting data type varchar to numeric.");
         table.Columns.Add(new Column { Name = name, Type = type.ToUpperInvariant(), IsNullable = isNullable, Default = defaultValue });
         return Done();
     }
