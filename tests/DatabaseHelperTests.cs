@@ -69,9 +69,12 @@ public class DatabaseHelperTests
     public async Task AddColumnInTable_NotNull_TakesTheDefaultOfItsTypeFamily()
     {
         await DatabaseHelper.AddColumnInTable("Student", "Age", eDataType.TINYINT, null, false, _context);
+        await DatabaseHelper.AddColumnInTable("Student", "Discount", eDataType.DECIMAL, 12.5m, false, _context, "10,2");
+        Assert.Equal($"UPDATE Student SET Discount = {12.5m}", _server.Statements[^1].Text);
         await DatabaseHelper.AddColumnInTable("Student", "Nick", eDataType.NVARCHAR, "O'Neil", false, _context);
 
         Assert.Equal("0", StudentColumn("Age").Default);
+        Assert.Equal(("DECIMAL(10,2)", "0"), (StudentColumn("Discount").Type, StudentColumn("Discount").Default));
         Assert.Equal("''", StudentColumn("Nick").Default);
         Assert.Equal("UPDATE Student SET Nick = N'O''Neil'", _server.Statements[^1].Text);
     }

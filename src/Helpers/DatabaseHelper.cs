@@ -127,7 +127,7 @@ public class DatabaseHelper
         {
             string DefaultDataType = DataType switch
             {
-                eDataType.TINYINT or eDataType.SMALLINT or eDataType.INT or eDataType.BIGINT or eDataType.BIT => "0",
+                eDataType.TINYINT or eDataType.SMALLINT or eDataType.INT or eDataType.BIGINT or eDataType.BIT or eDataType.DECIMAL or eDataType.FLOAT => "0",
                 eDataType.UNIQUEIDENTIFIER => "NEWID()",
                 _ => "''"
             };
