@@ -100,6 +100,10 @@ public class HelperTests
         Assert.NotEqual(CommonCryptographer.Encrypt("pass", "key"), password);
         Assert.True(CommonCryptographer.DecryptPassword(ref password));
         Assert.Equal("pass", password);
+        var accented = "Café ₹";
+        Assert.True(CommonCryptographer.EncryptData(ref accented) && CommonCryptographer.DecryptData(ref accented));
+        Assert.Equal("Café ₹", accented);
+        Assert.Equal("Café ₹", CommonCryptographer.Decrypt(CommonCryptographer.Encrypt("Café ₹", "key"), "key"));
     }
 
     [Fact]
@@ -108,7 +112,7 @@ public class HelperTests
         var fail = false;
         Assert.Equal("not cipher!", CommonCryptographer.Decrypt("not cipher!", "key", ref fail));
         Assert.True(fail);
-        Assert.Equal("not cipher!", CommonCryptographer.Decrypt("not cipher!", "key"));
+        Assert.Throws<FormatException>(() => CommonCryptographer.Decrypt("not cipher!", "key"));
         var cipher = CommonCryptographer.Encrypt("secret", "key");
         Assert.NotEqual("secret", CommonCryptographer.Decrypt(cipher, "wrong", ref fail));
         var text = "plain";
@@ -117,6 +121,7 @@ public class HelperTests
         fail = false;
         Assert.Null(CommonCryptographer.Encrypt(null!, "key", ref fail));
         Assert.True(fail);
+        Assert.Throws<ArgumentNullException>(() => CommonCryptographer.Encrypt(null!, "key"));
     }
 
     [Fact]

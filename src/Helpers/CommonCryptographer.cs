@@ -22,12 +22,12 @@ namespace Solvemex.Campus.Common.Helpers
                 objDESCrypto.Key = byteHash;
                 objDESCrypto.Mode = System.Security.Cryptography.CipherMode.ECB;
 
-                byteBuff = Encoding.ASCII.GetBytes(strToEncrypt);
+                byteBuff = Encoding.UTF8.GetBytes(strToEncrypt);
                 return Convert.ToBase64String(objDESCrypto.CreateEncryptor().TransformFinalBlock(byteBuff, 0, byteBuff.Length));
             }
             catch
             {
-                return strToEncrypt;
+                throw;
             }
         }
 
@@ -43,7 +43,7 @@ namespace Solvemex.Campus.Common.Helpers
                 objDESCrypto.Key = byteHash;
                 objDESCrypto.Mode = System.Security.Cryptography.CipherMode.ECB;
 
-                byteBuff = Encoding.ASCII.GetBytes(strToEncrypt);
+                byteBuff = Encoding.UTF8.GetBytes(strToEncrypt);
                 fail = false;
                 return Convert.ToBase64String(objDESCrypto.CreateEncryptor().TransformFinalBlock(byteBuff, 0, byteBuff.Length));
             }
@@ -67,13 +67,13 @@ namespace Solvemex.Campus.Common.Helpers
                 objDESCrypto.Mode = System.Security.Cryptography.CipherMode.ECB;
 
                 byteBuff = Convert.FromBase64String(strEncrypted);
-                string strDecrypted = Encoding.ASCII.GetString(objDESCrypto.CreateDecryptor().TransformFinalBlock(byteBuff, 0, byteBuff.Length));
+                string strDecrypted = Encoding.UTF8.GetString(objDESCrypto.CreateDecryptor().TransformFinalBlock(byteBuff, 0, byteBuff.Length));
                 objDESCrypto = null;
                 return strDecrypted;
             }
             catch
             {
-                return strEncrypted;
+                throw;
             }
         }
 
@@ -90,7 +90,7 @@ namespace Solvemex.Campus.Common.Helpers
                 objDESCrypto.Mode = System.Security.Cryptography.CipherMode.ECB;
 
                 byteBuff = Convert.FromBase64String(strEncrypted.Replace(' ', '+'));
-                string strDecrypted = Encoding.ASCII.GetString(objDESCrypto.CreateDecryptor().TransformFinalBlock(byteBuff, 0, byteBuff.Length));
+                string strDecrypted = Encoding.UTF8.GetString(objDESCrypto.CreateDecryptor().TransformFinalBlock(byteBuff, 0, byteBuff.Length));
                 objDESCrypto = null;
                 fail = false;
                 return strDecrypted;
