@@ -1,3 +1,4 @@
+using System.Globalization;
 using Microsoft.EntityFrameworkCore;
 using Solvemex.Campus.Common.Enums;
 using Solvemex.Campus.Common.Helpers;
@@ -69,8 +70,20 @@ public class DatabaseHelperTests
     public async Task AddColumnInTable_NotNull_TakesTheDefaultOfItsTypeFamily()
     {
         await DatabaseHelper.AddColumnInTable("Student", "Age", eDataType.TINYINT, null, false, _context);
-        await DatabaseHelper.AddColumnInTable("Student", "Discount", eDataType.DECIMAL, 12.5m, false, _context, "10,2");
-        Assert.Equal($"UPDATE Student SET Discount = {12.5m}", _server.Statements[^1].Text);
+        var culture = CultureInfo.CurrentCulture;
+        CultureInfo.CurrentCulture = new CultureInfo("de-DE");
+        try
+        {
+            await DatabaseHelper.AddColumnInTable("Student", "Discount", eDataType.DECIMAL, 12.5m, false, _context, "10,2");
+        }
+        finally
+        {
+            CultureInfo.CurrentCulture = culture;
+        }
+        Assert.Equal("UPDATE Student SET Discount = 12.5", _server.Statements[^1].Text);
+        var code = Guid.NewGuid();
+        await DatabaseHelper.AddColumnInTable("Student", "Code", eDataType.UNIQUEIDENTIFIER, code, false, _context);
+        Assert.Equal($"UPDATE Student SET Code = N'{code}'", _server.Statements[^1].Text);
         await DatabaseHelper.AddColumnInTable("Student", "Nick", eDataType.NVARCHAR, "O'Neil", false, _context);
 
         Assert.Equal("0", StudentColumn("Age").Default);

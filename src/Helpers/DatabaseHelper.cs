@@ -1,3 +1,4 @@
+using System.Globalization;
 using Microsoft.Data.SqlClient;
 using Microsoft.EntityFrameworkCore;
 using Solvemex.Campus.Common.Enums;
@@ -146,15 +147,15 @@ public class DatabaseHelper
                 }
                 else if (dataTypeString.ToUpper() == "DATETIME")
                 {
-                    DefaultValue = "'" + Convert.ToDateTime(DefaultValue).ToString("MM-dd-yyyy hh:mm:ss tt") + "'";
+                    DefaultValue = "'" + Convert.ToDateTime(DefaultValue).ToString("MM-dd-yyyy HH:mm:ss", CultureInfo.InvariantCulture) + "'";
                 }
-                else if (dataTypeString.ToUpper().Contains("VARCHAR"))
+                else if (dataTypeString.ToUpper().Contains("VARCHAR") || DataType == eDataType.UNIQUEIDENTIFIER)
                 {
                     DefaultValue = "N'" + DefaultValue_Text.Replace("'", "''") + "'";
                 }
             }
 
-            SQLQuery = "UPDATE " + TableName + " SET " + ColumnName + " = " + DefaultValue;
+            SQLQuery = "UPDATE " + TableName + " SET " + ColumnName + " = " + Convert.ToString(DefaultValue, CultureInfo.InvariantCulture);
             await _DBcontext.Database.ExecuteSqlRawAsync(SQLQuery);
         }
         return true;
