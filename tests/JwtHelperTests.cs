@@ -56,6 +56,9 @@ public class JwtHelperTests
         Assert.Null(JwtHelper.ClaimsPrincipal(AccessToken(7, [1], key: Key + "-other"), Key).principal);
         Assert.Null(JwtHelper.GetRefreshPayload("not.a.token", Key));
         Assert.Null(JwtHelper.GetRefreshPayload(JwtHelper.GenerateRefreshToken(1, 1, 1, "2024", DateTime.UtcNow, DateTime.UtcNow.AddDays(1), Key, "", "").normal, Key + "-other"));
+        Assert.Null(JwtHelper.GetRefreshPayload(JwtHelper.GenerateRefreshToken(1, 1, 1, "2024", DateTime.UtcNow.AddMinutes(10), DateTime.UtcNow.AddDays(1), Key, "", "").normal, Key));
+        var refresh = JwtHelper.GenerateRefreshToken(1, 1, 1, "2024", DateTime.UtcNow, DateTime.UtcNow.AddDays(1), Key, "", "").normal;
+        Assert.Null(JwtHelper.GetRefreshPayload(refresh[..(refresh.LastIndexOf('.') + 1)], Key));
     }
 
     [Theory]

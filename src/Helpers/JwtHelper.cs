@@ -337,7 +337,7 @@ namespace Solvemex.Campus.Common.Helpers
                 {
                     token = DecompressJwt(token);
                 }
-                // Only the signature and expiry are checked; issuer and audience are not.
+                // Only the signature, expiry and not-before time are checked; issuer and audience are not.
                 var principal = tokenHandler.ValidateToken(token, new TokenValidationParameters()
                 {
                     IssuerSigningKey = GetKey(SecretKey),
@@ -345,7 +345,7 @@ namespace Solvemex.Campus.Common.Helpers
                     ValidateAudience = false,
                     RequireExpirationTime = true,
                     ValidateLifetime = true,
-                    LifetimeValidator = (notBefore, expires, secToken, @params) => expires != null && expires > DateTime.UtcNow
+                    LifetimeValidator = (notBefore, expires, secToken, @params) => expires != null && expires > DateTime.UtcNow && (notBefore == null || notBefore <= DateTime.UtcNow.Add(@params.ClockSkew))
                 }, out var jwt);
                 return (principal: principal, jwtSecurityToken: jwt as JwtSecurityToken);
             }
@@ -359,7 +359,7 @@ namespace Solvemex.Campus.Common.Helpers
             {
                 return (principal: null, jwtSecurityToken: null);
             }
-            catch (SecurityTokenSignatureKeyNotFoundException)
+            catch (SecurityTokenInvalidSignatureException)
             {
                 return (principal: null, jwtSecurityToken: null);
             }
