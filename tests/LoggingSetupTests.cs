@@ -128,8 +128,8 @@ public class LoggingSetupTests
             await app.StopAsync();
         }
 
-        Assert.All(collector.Requests, r => Assert.Equal(("/otlp", "application/x-protobuf"), (r.Path, r.ContentType)));
-        Assert.Contains(collector.Requests, r => r.Text.Contains("GET /ping"));
-        Assert.Contains(collector.Requests, r => r.Text.Contains("tests-service") && r.Text.Contains("http.server.request.duration"));
+        Assert.All(collector.Requests, r => Assert.Equal("application/x-protobuf", r.ContentType));
+        Assert.Contains(collector.Requests, r => r.Path == "/otlp/v1/traces" && r.Text.Contains("tests-service") && r.Text.Contains("GET /ping"));
+        Assert.Contains(collector.Requests, r => r.Path == "/otlp/v1/metrics" && r.Text.Contains("tests-service") && r.Text.Contains("http.server.request.duration"));
     }
 }

@@ -17,15 +17,14 @@ public static class OtelExtensions
         string serviceName,
         string serviceVersion = "1.0.0")
     {
-        // Only metrics get this resource, so the service name and version are set on the meter
-        // provider, not the tracer provider.
+        // Both providers get this resource, so traces and metrics carry the service name and version.
         var resourceBuilder = ResourceBuilder.CreateDefault()
             .AddService(serviceName, serviceVersion: serviceVersion);
 
         builder.Services.AddOpenTelemetry()
             .WithTracing(tracingBuilder =>
             {
-                tracingBuilder
+                tracingBuilder.SetResourceBuilder(resourceBuilder)
                     .AddAspNetCoreInstrumentation(options =>
                     {
                         options.RecordException = true;
@@ -45,9 +44,9 @@ public static class OtelExtensions
                     })
                     .AddOtlpExporter(otlpOptions =>
                     {
-                        // Throws UriFormatException here if the endpoint is null or not an
+                        // Throws here if the endpoint is null or not an
                         // absolute URI; the log sink sets it unparsed.
-                        otlpOptions.Endpoint = new Uri(otelSetting.Endpoint);
+                        otlpOptions.Endpoint = new Uri(otelSetting.Endpoint.TrimEnd('/') + "/v1/traces");
                         otlpOptions.Protocol = OtlpExportProtocol.HttpProtobuf;
                         // The header is skipped for an empty or whitespace key, so an
                         // unauthenticated collector still receives traces.
@@ -71,7 +70,7 @@ public static class OtelExtensions
                 // endpoint and header are repeated.
                 metricsBuilder.AddOtlpExporter(otlpOptions =>
                 {
-                    otlpOptions.Endpoint = new Uri(otelSetting.Endpoint);
+                    otlpOptions.Endpoint = new Uri(otelSetting.Endpoint.TrimEnd('/') + "/v1/metrics");
                     otlpOptions.Protocol = OtlpExportProtocol.HttpProtobuf;
                     if (!string.IsNullOrWhiteSpace(otelSetting.SigNozHeaderValue))
                     {
