@@ -29,7 +29,7 @@ namespace Solvemex.Campus.Common.Extensions.ConfigurationExtensions
                             continue;
                         }
                         var data = item.Trim().Split(',', StringSplitOptions.RemoveEmptyEntries).ToList();
-                        if (!data.Any())
+                        if (data.Count < 2)
                         {
                             continue;
                         }
