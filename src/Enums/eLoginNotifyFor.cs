@@ -3,8 +3,7 @@ using System.ComponentModel;
 namespace Solvemex.Campus.Common.Enums;
 
 /// <summary>
-/// The file is named eLoginNotifyfor but the type is eLoginNotifyFor. Searches by name must use the
-/// type's capitalisation.
+/// The one-time passwords that the login module sends.
 /// </summary>
 public enum eLoginNotifyFor
 {
