@@ -48,12 +48,12 @@ namespace Solvemex.Campus.Common.Helpers
         /// <summary>
         /// helper function to decompress a GZip-compressed JWT string
         /// </summary>
-        /// <param name="compressedToken">compressedtToken</param>
+        /// <param name="compressedToken">compressedToken</param>
         /// <returns>returns decompresed the JWT String</returns>
         private static string DecompressJwt(string compressedToken)
         {
             // Any failure, including bad Base64 or a broken gzip stream, leaves as
-            // SecurityTokenDecompressionFailedException, which GetPrinipalAndPayload turns into a
+            // SecurityTokenDecompressionFailedException, which GetPrincipalAndPayload turns into a
             // null result.
             try
             {
@@ -137,7 +137,7 @@ namespace Solvemex.Campus.Common.Helpers
         public static (ClaimsPrincipal? principal, JwtSecurityToken? jwtSecurityToken, int? eDesignation) ClaimsPrincipal(string token, string SecretKey)
         {
             // Expects the compressed form of the token.
-            var (principal, jwtSecurityToken) = GetPrinipalAndPayload(token, SecretKey, true);
+            var (principal, jwtSecurityToken) = GetPrincipalAndPayload(token, SecretKey, true);
             // Validation failures already come back as a null principal; the identity check also
             // turns away a principal with no authenticated identity.
             if (principal is not null && principal.Identity is not null && principal.Identity.IsAuthenticated)
@@ -225,9 +225,9 @@ namespace Solvemex.Campus.Common.Helpers
 
             // The same signed token is returned both raw and in compressed form; the compressed
             // one is what ClaimsPrincipal and GetAccessPayload read.
-            var noramltoken = new JwtSecurityTokenHandler().WriteToken(jwt);
-            var compressed = CompressJwt(noramltoken);
-            return (compressed: compressed, normal: noramltoken, jti: jti);
+            var normalToken = new JwtSecurityTokenHandler().WriteToken(jwt);
+            var compressed = CompressJwt(normalToken);
+            return (compressed: compressed, normal: normalToken, jti: jti);
         }
 
 
@@ -260,9 +260,9 @@ namespace Solvemex.Campus.Common.Helpers
             jwt.Payload["schooluniqueid"] = SchoolUniqueId;
             jwt.Payload["personid"] = PersonId;
             jwt.Payload["logincommonid"] = LoginCommonId;
-            var noramltoken = new JwtSecurityTokenHandler().WriteToken(jwt);
-            var compressed = CompressJwt(noramltoken);
-            return (compressed: compressed, normal: noramltoken, jti: jti);
+            var normalToken = new JwtSecurityTokenHandler().WriteToken(jwt);
+            var compressed = CompressJwt(normalToken);
+            return (compressed: compressed, normal: normalToken, jti: jti);
         }
 
         /// <summary>
@@ -289,7 +289,7 @@ namespace Solvemex.Campus.Common.Helpers
         {
             // Only the Bearer prefix is removed; the rest must be the compressed form. On failure
             // the result is null.
-            var (principal, jwtSecurityToken) = GetPrinipalAndPayload(GetJwtToken(token), SecretKey, true);
+            var (principal, jwtSecurityToken) = GetPrincipalAndPayload(GetJwtToken(token), SecretKey, true);
             return GetAccessPayload(jwtSecurityToken);
         }
 
@@ -314,7 +314,7 @@ namespace Solvemex.Campus.Common.Helpers
         public static JwtRefreshPayload GetRefreshPayload(string token, string SecretKey)
         {
             // Refresh tokens are read in their uncompressed form, unlike access tokens.
-            var (principal, jwtSecurityToken) = GetPrinipalAndPayload(GetJwtToken(token), SecretKey, false);
+            var (principal, jwtSecurityToken) = GetPrincipalAndPayload(GetJwtToken(token), SecretKey, false);
             if (jwtSecurityToken is not null)
             {
                 var str = jwtSecurityToken.Payload.SerializeToJson();
@@ -328,7 +328,7 @@ namespace Solvemex.Campus.Common.Helpers
         /// </summary>
         /// <param name="token">Token string</param>
         /// <param name="SecretKey">SecretKey to decrypt</param>
-        private static (ClaimsPrincipal? principal, JwtSecurityToken? jwtSecurityToken) GetPrinipalAndPayload(string token, string SecretKey, bool isTokenCompressed)
+        private static (ClaimsPrincipal? principal, JwtSecurityToken? jwtSecurityToken) GetPrincipalAndPayload(string token, string SecretKey, bool isTokenCompressed)
         {
             JwtSecurityTokenHandler tokenHandler = new JwtSecurityTokenHandler();
             try
