@@ -1,5 +1,3 @@
-using System.Reflection.Emit;
-
 namespace Solvemex.Campus.Common.Events.Drive
 {
 	/// <summary>
@@ -7,8 +5,5 @@ namespace Solvemex.Campus.Common.Events.Drive
 	/// </summary>
 	public class DrivelDBShrinkEvent
 	{
-		public DrivelDBShrinkEvent()
-		{
-		}
 	}
 }
