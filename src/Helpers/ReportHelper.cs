@@ -26,8 +26,8 @@ namespace Solvemex.Campus.Common.Helpers
             NewReportHelper.IsView = (objGridHelper.eShowColumn == null || objGridHelper.eShowColumn == 1) ? true : false;
             NewReportHelper.Index = objGridHelper.ColumnSrNo ?? Index;
             NewReportHelper.FontSize = objGridHelper.FontSize == null ? null : objGridHelper.FontSize;
-            // Only eFontStyle 2 makes the text bold.
-            NewReportHelper.IsBold = (objGridHelper.eFontStyle == null || objGridHelper.eFontStyle != 2) ? false : true;
+            // Only eFontStyle.Bold makes the text bold.
+            NewReportHelper.IsBold = (objGridHelper.eFontStyle == null || objGridHelper.eFontStyle != (int)eFontStyle.Bold) ? false : true;
             NewReportHelper.SortOrder = objGridHelper.SortOrder ?? 0;
             // The stored numbers are cast straight to the enums, so the saved values must match
             // the enum values.

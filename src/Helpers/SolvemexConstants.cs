@@ -9,7 +9,7 @@ public static class SolvemexConstants
 	/// Maximum Value for Integer<br />
 	/// Max: 2147483647
 	/// </summary>
-	public const Int32 IntMax = 2147483647;
+	public const Int32 IntMax = Int32.MaxValue;
 	/// <summary>
 	/// Maximum Value for Float<br />
 	/// Max: 2147483647
